@@ -1,0 +1,160 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Devexpress.Navigation.Navigationdrawer.TransitionCalculators {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.navigation.navigationdrawer.transitionCalculators']/class[@name='TopTransitionController']"
+	[global::Android.Runtime.Register ("com/devexpress/navigation/navigationdrawer/transitionCalculators/TopTransitionController", DoNotGenerateAcw=true)]
+	public partial class TopTransitionController : global::Com.Devexpress.Navigation.Navigationdrawer.TransitionCalculators.BaseTransitionController {
+		internal new static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected TopTransitionController (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.navigation.navigationdrawer.transitionCalculators']/class[@name='TopTransitionController']/constructor[@name='TopTransitionController' and count(parameter)=4 and parameter[1][@type='android.view.View'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='android.graphics.Rect']]"
+		[Register (".ctor", "(Landroid/view/View;IILandroid/graphics/Rect;)V", "")]
+		public unsafe TopTransitionController (global::Android.Views.View view, int viewSize, int draggableDistance, global::Android.Graphics.Rect viewPort) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skips construction when a Java instance already backs this peer, so no second Java
+			// object is made.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				// The four arguments follow the signature order: view, viewSize,
+				// draggableDistance, viewPort.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((object) view == null ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+				__args [1] = new JniArgumentValue (viewSize);
+				__args [2] = new JniArgumentValue (draggableDistance);
+				// A null viewPort is passed as a null reference.
+				__args [3] = new JniArgumentValue ((object) viewPort == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewPort).Handle);
+				// Using the runtime type lets subclasses create their own Java counterpart.
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/view/View;IILandroid/graphics/Rect;)V", this.GetType (), __args);
+				// Needs to happen before FinishCreateInstance. The peer takes over the returned
+				// local reference.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/view/View;IILandroid/graphics/Rect;)V", this, __args);
+			} finally {
+				// Keeps the arguments reachable until the JNI call ends, whether or not it throws.
+				GC.KeepAlive (view);
+				GC.KeepAlive (viewPort);
+			}
+		}
+
+		static Delegate cb_isHorizontal;
+#pragma warning disable 0169
+		/// <summary>
+		/// The delegate is cached so Java's isHorizontal calls always bind to one callback.
+		/// </summary>
+		static Delegate GetIsHorizontalHandler ()
+		{
+			if (cb_isHorizontal == null)
+				cb_isHorizontal = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsHorizontal);
+			return cb_isHorizontal;
+		}
+
+		/// <summary>
+		/// Invoked by Java. DoNotTransfer because native__this still belongs to the caller.
+		/// </summary>
+		static bool n_IsHorizontal (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Devexpress.Navigation.Navigationdrawer.TransitionCalculators.TopTransitionController __this = global::Java.Lang.Object.GetObject<global::Com.Devexpress.Navigation.Navigationdrawer.TransitionCalculators.TopTransitionController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsHorizontal;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.navigation.navigationdrawer.transitionCalculators']/class[@name='TopTransitionController']/method[@name='isHorizontal' and count(parameter)=0]"
+		public override unsafe bool IsHorizontal {
+			[Register ("isHorizontal", "()Z", "GetIsHorizontalHandler")]
+			get {
+				const string __id = "isHorizontal.()Z";
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+				return __rm;
+			}
+		}
+
+		static Delegate cb_getVisiblePercents;
+#pragma warning disable 0169
+		static Delegate GetGetVisiblePercentsHandler ()
+		{
+			if (cb_getVisiblePercents == null)
+				cb_getVisiblePercents = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_F) n_GetVisiblePercents);
+			return cb_getVisiblePercents;
+		}
+
+		/// <summary>
+		/// Java sees the managed VisiblePercents, including any managed override.
+		/// </summary>
+		static float n_GetVisiblePercents (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Devexpress.Navigation.Navigationdrawer.TransitionCalculators.TopTransitionController __this = global::Java.Lang.Object.GetObject<global::Com.Devexpress.Navigation.Navigationdrawer.TransitionCalculators.TopTransitionController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.VisiblePercents;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.navigation.navigationdrawer.transitionCalculators']/class[@name='TopTransitionController']/method[@name='getVisiblePercents' and count(parameter)=0]"
+		public override unsafe float VisiblePercents {
+			[Register ("getVisiblePercents", "()F", "GetGetVisiblePercentsHandler")]
+			get {
+				const string __id = "getVisiblePercents.()F";
+				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
+				return __rm;
+			}
+		}
+
+		static Delegate cb_isOpened_FF;
+#pragma warning disable 0169
+		static Delegate GetIsOpened_FFHandler ()
+		{
+			if (cb_isOpened_FF == null)
+				cb_isOpened_FF = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPFF_Z) n_IsOpened_FF);
+			return cb_isOpened_FF;
+		}
+
+		/// <summary>
+		/// Argument order mirrors Java: realVelocity, then thresholdVelocity.
+		/// </summary>
+		static bool n_IsOpened_FF (IntPtr jnienv, IntPtr native__this, float realVelocity, float thresholdVelocity)
+		{
+			global::Com.Devexpress.Navigation.Navigationdrawer.TransitionCalculators.TopTransitionController __this = global::Java.Lang.Object.GetObject<global::Com.Devexpress.Navigation.Navigationdrawer.TransitionCalculators.TopTransitionController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsOpened (realVelocity, thresholdVelocity);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.navigation.navigationdrawer.transitionCalculators']/class[@name='TopTransitionController']/method[@name='isOpened' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
+		[Register ("isOpened", "(FF)Z", "GetIsOpened_FFHandler")]
+		public override unsafe bool IsOpened (float realVelocity, float thresholdVelocity)
+		{
+			const string __id = "isOpened.(FF)Z";
+			// Slot 0 is realVelocity and slot 1 is thresholdVelocity, as (FF)Z requires.
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (realVelocity);
+			__args [1] = new JniArgumentValue (thresholdVelocity);
+			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			return __rm;
+		}
+
+		/// <summary>
+		/// The string must match the Register attribute, or JNI lookups fail on first use.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/navigationdrawer/transitionCalculators/TopTransitionController", typeof (TopTransitionController));
+	}
+}

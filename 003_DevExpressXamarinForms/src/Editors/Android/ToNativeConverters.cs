@@ -1,0 +1,35 @@
+using DevExpress.Xamarin.Android.Editors;
+using System.ComponentModel;
+
+namespace DevExpress.XamarinForms.Editors.Android {
+    public static class ToNativeConverters {
+        /// <summary>
+        /// Values outside the known modes throw InvalidEnumArgumentException.
+        /// </summary>
+        public static DevExpress.Xamarin.Android.Editors.CornerMode ToAndroid(this CornerMode mode) {
+            switch(mode) {
+                case CornerMode.Soft:
+                    return DevExpress.Xamarin.Android.Editors.CornerMode.Soft;
+                case CornerMode.Rectangular:
+                    return DevExpress.Xamarin.Android.Editors.CornerMode.Rectangular;
+                default:
+                    throw new InvalidEnumArgumentException("Cannot convert the specified 'mode' value.");
+            }
+        }
+        /// <summary>
+        /// Values outside the three known visibilities throw InvalidEnumArgumentException.
+        /// </summary>
+        public static DevExpress.Xamarin.Android.Editors.IconVisibility ToAndroid(this IconVisibility visibility) {
+            switch(visibility) {
+                case IconVisibility.Auto:
+                    return DevExpress.Xamarin.Android.Editors.IconVisibility.Auto;
+                case IconVisibility.Visible:
+                    return DevExpress.Xamarin.Android.Editors.IconVisibility.Visible;
+                case IconVisibility.Hidden:
+                    return DevExpress.Xamarin.Android.Editors.IconVisibility.Hidden;
+                default:
+                    throw new InvalidEnumArgumentException("Cannot convert the specified 'visibility value'.");
+            }
+        }
+    }
+}
