@@ -1,5 +1,4 @@
 using DevExpress.XamarinForms.DataGrid;
-using Color = DevExpress.XamarinForms.Core.Internal.Color;
 
 namespace DevExpress.XamarinForms.DataGrid.Android
 {

@@ -261,7 +261,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
                 else {
                     // Columns outside the known types use the default line break mode declared on
                     // TextColumnBase.
-                    var lineBreakMode = (LineBreakMode)TextColumnBase.LineBreakModeProperty.DefaultValue;
+                    var lineBreakMode = (Xamarin.Forms.LineBreakMode)TextColumnBase.LineBreakModeProperty.DefaultValue;
                     model = new TextColumnModel(column.FieldName, column.ActualCaption, length, column.SortOrder.ToColumnSortOrder(),
                         column.FixedStyle.ToFixedStyle(), lineBreakMode.ToNativeLineBreakMode()) {
                         EditViewProvider = new XamarinEditViewProvider(context, formsGrid, column, dataProvider)
@@ -269,9 +269,8 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
                 }
 
                 model.CustomAppearanceProvider = new CustomAppearanceProvider(formsGrid, column);
-                // The cell style is looked up by the column's position, which is the number of
-                // models already added.
-                model.CellAppearance = FormsToNativeConverter.ToNativeCellAppearance(context, formsGrid, formsGrid.GetActualCellStyle(columnModels.Count), column as TextColumnBase);
+                // The cell style is the column's own actual cell style.
+                model.CellAppearance = FormsToNativeConverter.ToNativeCellAppearance(context, formsGrid, formsGrid.GetActualCellStyle(column), column as TextColumnBase);
                 model.HeaderCaptionLineBreakMode = column.HeaderCaptionLineBreakMode.ToNativeLineBreakMode();
                 model.HorizontalContentAlignment = column.HorizontalContentAlignment.ToContentAlignment();
                 model.VerticalContentAlignment = column.VerticalContentAlignment.ToContentAlignment();

@@ -28,7 +28,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal
         /// <summary>
         /// End and any unknown value map to End.
         /// </summary>
-        public static ContentAlignment ToContentAlignment(TextAlignment contentAlignment)
+        public static ContentAlignment ToContentAlignment(this TextAlignment contentAlignment)
         {
             switch (contentAlignment)
             {
@@ -158,7 +158,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal
             return (int)context.ToPixels(formsSize);
         }
 
-        public static GridLength ToGridLength(GridColumn gridColumn, Context context)
+        public static GridLength ToGridLength(this GridColumn gridColumn, Context context)
         {
             // Star widths are ratios and stay unscaled. Fixed widths become pixels. Min and max
             // widths are always converted to pixels.
@@ -167,7 +167,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal
                 gridColumn.Width.IsStar);
         }
 
-        public static LineBreakMode ToNativeLineBreakMode(Xamarin.Forms.LineBreakMode lineBreakMode)
+        public static LineBreakMode ToNativeLineBreakMode(this Xamarin.Forms.LineBreakMode lineBreakMode)
         {
             switch (lineBreakMode)
             {
@@ -188,7 +188,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal
             }
         }
 
-        public static DevExpress.XamarinAndroid.Grid.ColumnSortOrder ToColumnSortOrder(ColumnSortOrder columnSortOrder)
+        public static DevExpress.XamarinAndroid.Grid.ColumnSortOrder ToColumnSortOrder(this ColumnSortOrder columnSortOrder)
         {
             switch (columnSortOrder)
             {
@@ -202,7 +202,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal
             }
         }
 
-        public static DevExpress.XamarinAndroid.Grid.FixedStyle ToFixedStyle(FixedStyle fixedStyle)
+        public static DevExpress.XamarinAndroid.Grid.FixedStyle ToFixedStyle(this FixedStyle fixedStyle)
         {
             switch (fixedStyle)
             {
@@ -219,7 +219,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal
         /// Null maps to a null Java Boolean, so the native side can tell "not set" apart from
         /// false.
         /// </summary>
-        public static Java.Lang.Boolean ToBoolean(System.Nullable<bool> value)
+        public static Java.Lang.Boolean ToBoolean(this System.Nullable<bool> value)
         {
             if (value.HasValue)
                 return new Java.Lang.Boolean(value.Value);

@@ -25,7 +25,7 @@ namespace ELTATIX.VelneDor.AppPista.Views
         {
             if(this.txtLogin.Text != "" && !string.IsNullOrEmpty(txtSenha.Text))
             {
-                LoginViewModel vm = new LoginViewModel(new LoginPage());
+                LoginViewModel vm = new LoginViewModel(this);
                 vm.LoginModel.UserName = this.txtLogin.Text;
                 vm.LoginModel.Password = this.txtSenha.Text;
                 vm.LoginCommand.Execute(null);
@@ -37,7 +37,7 @@ namespace ELTATIX.VelneDor.AppPista.Views
                     var result = await fingerprint.AuthenticateAsync(new AuthenticationRequestConfiguration("Face Id", "...."));
                     if (result.Authenticated)
                     {
-                        LoginViewModel vm = new LoginViewModel(new LoginPage());
+                        LoginViewModel vm = new LoginViewModel(this);
                         vm.LoginModel.UserName = Helpers.Settings.UsernameBioId;
                         vm.LoginModel.Password = Helpers.Settings.PasswordBioId;
                         vm.LoginCommand.Execute(null);

@@ -8,6 +8,8 @@ namespace ELTATIX.VelneDor.AppPista.Views
 {
     public partial class RegisterPage : global::Xamarin.Forms.ContentPage
     {
+        private TextEdit CpfEditor, DataNascimentoEditor, NomeUsuarioEditor, EmailEditor, CodigoEditor, TelefoneEditor;
+
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
         private void InitializeComponent()
         {

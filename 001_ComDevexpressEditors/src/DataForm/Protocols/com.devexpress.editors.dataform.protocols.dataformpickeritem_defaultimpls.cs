@@ -39,8 +39,8 @@ namespace Com.Devexpress.Editors.DataForm.Protocols
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// _this and the provider become JNI arguments; either may be null.
-				__args [0] = new JniArgumentValue (_this);
-				__args [1] = new JniArgumentValue (pickerItemProvider);
+				__args [0] = new JniArgumentValue ((_this == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _this).Handle);
+				__args [1] = new JniArgumentValue ((pickerItemProvider == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pickerItemProvider).Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				// Keeps both managed wrappers alive until the Java call returns, so their Java

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Devexpress.Editors.Layout.Factories {
 	[global::Android.Runtime.Register ("com/devexpress/editors/layout/factories/EditLayoutElementsFactory", DoNotGenerateAcw=true)]

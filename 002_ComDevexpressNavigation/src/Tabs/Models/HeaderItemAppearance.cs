@@ -807,7 +807,7 @@ namespace Com.Devexpress.Navigation.Tabs.Models
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.navigation.tabs.models']/class[@name='HeaderItemAppearance']/method[@name='getActualPadding' and count(parameter)=0]"
-		public virtual global::Com.Devexpress.Navigation.Tabs.Models.Padding ActualPadding {
+		public virtual unsafe global::Com.Devexpress.Navigation.Tabs.Models.Padding ActualPadding {
 			// The third Register argument names the handler getter above. The runtime uses it to
 			// connect Java overrides to this virtual property.
 			[Register ("getActualPadding", "()Lcom/devexpress/navigation/tabs/models/Padding;", "GetGetActualPaddingHandler")]

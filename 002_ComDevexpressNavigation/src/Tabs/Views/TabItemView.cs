@@ -123,7 +123,7 @@ namespace Com.Devexpress.Navigation.Tabs.Views {
 				 const string __id = "getHeaderItemAppearance.()Lcom/devexpress/navigation/tabs/models/HeaderItemAppearance;";
 				// TransferLocalRef makes the returned wrapper own the local reference from the
 				// call and release it. A null Java result gives null.
-				return global::Java.Lang.Object.GetObject<global::Com.Devexpress.Navigation.Tabs.Models.HeaderItemAppearance> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Devexpress.Navigation.Tabs.Models.HeaderItemAppearance> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setHeaderItemAppearance", "(Lcom/devexpress/navigation/tabs/models/HeaderItemAppearance;)V", "GetSetHeaderItemAppearance_Lcom_devexpress_navigation_tabs_models_HeaderItemAppearance_Handler")]
 			set {
@@ -165,7 +165,7 @@ namespace Com.Devexpress.Navigation.Tabs.Views {
 			[Register ("getModel", "()Lcom/devexpress/navigation/tabs/models/IReadonlyHeaderItemModel;", "GetGetModelHandler")]
 			get {
 				 const string __id = "getModel.()Lcom/devexpress/navigation/tabs/models/IReadonlyHeaderItemModel;";
-				return global::Java.Lang.Object.GetObject<global::Com.Devexpress.Navigation.Tabs.Models.IReadonlyHeaderItemModel> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Devexpress.Navigation.Tabs.Models.IReadonlyHeaderItemModel> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

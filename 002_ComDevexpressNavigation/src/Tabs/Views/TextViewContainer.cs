@@ -93,7 +93,7 @@ namespace Com.Devexpress.Navigation.Tabs.Views {
 			get {
 				 const string __id = "getText.()Ljava/lang/CharSequence;";
 				// The returned wrapper takes over the local reference from the call.
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setText", "(Ljava/lang/CharSequence;)V", "GetSetText_Ljava_lang_CharSequence_Handler")]
 			set {
@@ -159,7 +159,7 @@ namespace Com.Devexpress.Navigation.Tabs.Views {
 				 const string __id = "getTextColors.()Landroid/content/res/ColorStateList;";
 				// TextColors is read-only here; colours are set through SetTextColor with a single
 				// int.
-				return global::Java.Lang.Object.GetObject<global::Android.Content.Res.ColorStateList> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Content.Res.ColorStateList> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace Com.Devexpress.Navigation.Tabs.Views {
 			[Register ("getTypeface", "()Landroid/graphics/Typeface;", "GetGetTypefaceHandler")]
 			get {
 				 const string __id = "getTypeface.()Landroid/graphics/Typeface;";
-				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setTypeface", "(Landroid/graphics/Typeface;)V", "GetSetTypeface_Landroid_graphics_Typeface_Handler")]
 			set {

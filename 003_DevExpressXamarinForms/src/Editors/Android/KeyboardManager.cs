@@ -60,13 +60,13 @@ namespace DevExpress.XamarinForms.Editors.Android
                 return KeyboardType.Default;
 
             if (self == Keyboard.Chat)
-                return KeyboardType.MultilineText;
+                return KeyboardType.Chat;
 
             if (self == Keyboard.Email)
                 return KeyboardType.Email;
 
             if (self == Keyboard.Numeric)
-                return KeyboardType.Number;
+                return KeyboardType.Numeric;
 
             if (self == Keyboard.Telephone)
                 return KeyboardType.Phone;
@@ -75,7 +75,7 @@ namespace DevExpress.XamarinForms.Editors.Android
                 return KeyboardType.Text;
 
             if (self == Keyboard.Url)
-                return KeyboardType.Link;
+                return KeyboardType.Uri;
 
             throw new ArgumentException("The specified keyboard type is not suppored.");
         }

@@ -8,10 +8,10 @@ namespace DevExpress.XamarinForms.Editors.Android {
         /// </summary>
         public static DevExpress.Xamarin.Android.Editors.CornerMode ToAndroid(this CornerMode mode) {
             switch(mode) {
-                case CornerMode.Soft:
-                    return DevExpress.Xamarin.Android.Editors.CornerMode.Soft;
-                case CornerMode.Rectangular:
-                    return DevExpress.Xamarin.Android.Editors.CornerMode.Rectangular;
+                case CornerMode.Round:
+                    return DevExpress.Xamarin.Android.Editors.CornerMode.Round;
+                case CornerMode.Cut:
+                    return DevExpress.Xamarin.Android.Editors.CornerMode.Cut;
                 default:
                     throw new InvalidEnumArgumentException("Cannot convert the specified 'mode' value.");
             }
@@ -23,10 +23,10 @@ namespace DevExpress.XamarinForms.Editors.Android {
             switch(visibility) {
                 case IconVisibility.Auto:
                     return DevExpress.Xamarin.Android.Editors.IconVisibility.Auto;
-                case IconVisibility.Visible:
-                    return DevExpress.Xamarin.Android.Editors.IconVisibility.Visible;
-                case IconVisibility.Hidden:
-                    return DevExpress.Xamarin.Android.Editors.IconVisibility.Hidden;
+                case IconVisibility.Always:
+                    return DevExpress.Xamarin.Android.Editors.IconVisibility.Always;
+                case IconVisibility.Never:
+                    return DevExpress.Xamarin.Android.Editors.IconVisibility.Never;
                 default:
                     throw new InvalidEnumArgumentException("Cannot convert the specified 'visibility value'.");
             }

@@ -38,7 +38,7 @@ namespace DevExpress.XamarinForms.Popup.Android {
                 case PopupHorizontalAlignment.Default: return DXDropdownHorizontalAlignment.Default;
                 case PopupHorizontalAlignment.Left: return DXDropdownHorizontalAlignment.Left;
                 case PopupHorizontalAlignment.Center: return DXDropdownHorizontalAlignment.Center;
-                case PopupHorizontalAlignment.Right: return DXDropdownHorizontalAlignment.Left;
+                case PopupHorizontalAlignment.Right: return DXDropdownHorizontalAlignment.Right;
                 case PopupHorizontalAlignment.Stretch: return DXDropdownHorizontalAlignment.Stretch;
                 default: return (DXDropdownHorizontalAlignment)(Java.Lang.Object)(-1);
             }

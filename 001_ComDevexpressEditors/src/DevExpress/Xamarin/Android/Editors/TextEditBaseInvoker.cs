@@ -19,7 +19,7 @@ namespace DevExpress.Xamarin.Android.Editors {
 
 		protected override Type ThresholdType => members.ManagedPeerType;
 
-		public override TextEditStyle Style {
+		public override unsafe TextEditStyle Style {
 			[Register("getStyle", "()Lcom/devexpress/editors/style/TextEditStyle;", "GetGetStyleHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::Com.Devexpress.Editors.Style.TextEditStyle> (members.InstanceMethods.InvokeAbstractObjectMethod ("getStyle.()Lcom/devexpress/editors/style/TextEditStyle;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
