@@ -122,7 +122,7 @@ namespace Java.Interop
 		{
 			internal JniStaticFields (JniPeerMembers members) { }
 
-			public JniObjectReference GetObjectValue (string encodedMember) => default;
+			public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Java.Lang.Object.HandleOf (encodedMember));
 			public int GetInt32Value (string encodedMember) => default;
 		}
 	}

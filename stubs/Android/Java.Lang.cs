@@ -48,7 +48,13 @@ namespace Java.Lang
 			handle = IntPtr.Zero;
 		}
 
-		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
+		static readonly System.Collections.Generic.Dictionary<string, IntPtr> handles = new System.Collections.Generic.Dictionary<string, IntPtr> ();
+		static readonly System.Collections.Generic.Dictionary<IntPtr, object> peers = new System.Collections.Generic.Dictionary<IntPtr, object> ();
+		internal static IntPtr HandleOf (string field) { lock (handles) { if (!handles.TryGetValue (field, out var h)) handles [field] = h = new IntPtr (handles.Count + 1); return h; } }
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject {
+			if (handle == IntPtr.Zero) return null;
+			lock (peers) { if (!peers.TryGetValue (handle, out var p)) peers [handle] = p = Activator.CreateInstance (typeof (T), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new object [] { handle, transfer }, null); return (T) p; }
+		}
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
 

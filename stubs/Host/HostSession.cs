@@ -92,11 +92,16 @@ namespace VelneDor.Host
 
         void Act(string action, string[] parts)
         {
-            Element Item() => int.TryParse(parts[1], out var n) && n >= 1 && n <= Screen.Items.Count ? Screen.Items[n - 1] : throw new InvalidOperationException($"no item {parts[1]} on this screen");
+            Element Item() => parts.Length > 1 && int.TryParse(parts[1], out var n) && n >= 1 && n <= Screen.Items.Count ? Screen.Items[n - 1] : throw new InvalidOperationException("no such item on this screen");
             switch (action)
             {
                 case "": break;
-                case "tab": ((TabPage)Screen.Top(App)).SelectedItemIndex = int.Parse(parts[1]) - 1; break;
+                case "tab":
+                    var tabs = App.MainPage as TabPage;
+                    var tab = parts.Length > 1 && int.TryParse(parts[1], out var t) ? t : 0;
+                    if (tabs == null || tab < 1 || tab > tabs.Items.Count) throw new InvalidOperationException("no such tab");
+                    tabs.SelectedItemIndex = tab - 1;
+                    break;
                 case "type": Type(Item(), parts.Length > 2 ? parts[2] : ""); break;
                 case "tap": Tap(Item()); break;
                 case "select": Select(Item(), Screen.Rows[Item()][int.Parse(parts[2]) - 1]); break;
