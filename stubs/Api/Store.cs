@@ -38,7 +38,7 @@ namespace VelneDor.Api
         public List<Cep> Ceps { get; set; }
         public List<Menu> Menus { get; set; }
         public List<Banner> Banners { get; set; }
-        readonly Dictionary<string, Colaborador> _tokens = new Dictionary<string, Colaborador>();
+        static readonly byte[] Chave = System.Text.Encoding.UTF8.GetBytes("velnedor-api-stand-in");
 
         /// <summary>Reads seed.json beside the assembly; dates become today minus DiasAtras at Hora; points are whole litres.</summary>
         public static Store Load()
@@ -60,12 +60,18 @@ namespace VelneDor.Api
         {
             var c = Colaboradores.FirstOrDefault(x => string.Equals(x.Email, email, StringComparison.OrdinalIgnoreCase) && x.Senha == senha);
             if (c == null) return null;
-            var token = Guid.NewGuid().ToString("N");
-            _tokens[token] = c;
-            return token;
+            return Assinar(c.UserId + "." + DateTime.UtcNow.AddDays(14).Ticks);
         }
 
-        public Colaborador Usuario(string token) => token != null && _tokens.TryGetValue(token, out var c) ? c : null;
+        /// <summary>A token names its user and expiry and is signed, so it outlives a restart of the server.</summary>
+        static string Assinar(string dados) => dados + "." + Convert.ToHexString(System.Security.Cryptography.HMACSHA256.HashData(Chave, System.Text.Encoding.UTF8.GetBytes(dados)));
+
+        public Colaborador Usuario(string token)
+        {
+            var p = token?.Split('.');
+            if (p == null || p.Length != 3 || Assinar(p[0] + "." + p[1]) != token || !long.TryParse(p[1], out var expira) || expira < DateTime.UtcNow.Ticks) return null;
+            return Colaboradores.FirstOrDefault(c => c.UserId == p[0]);
+        }
 
         /// <summary>A client of the company found by CPF (punctuation ignored) or by code.</summary>
         public Cliente Cliente(Guid empresaId, string documento)

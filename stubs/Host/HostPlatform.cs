@@ -5,7 +5,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Net;
 using System.Net.Http;
 using System.Reflection;
 using System.Security.Cryptography;
@@ -95,8 +94,6 @@ namespace VelneDor.Host
             Device.SetIdiom(TargetIdiom.Phone);
             Device.SetFlags(new string[0]);
             DependencyService.Register<ISystemResourcesProvider, HostSystemResources>();
-            // Only loopback may be called: any other address goes to a closed loopback port.
-            HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:9", true);
             return platform;
         }
 

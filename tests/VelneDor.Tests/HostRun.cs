@@ -21,7 +21,7 @@ namespace VelneDor.Tests
         public const string Email = "frentista1@example.com";
         public const string Password = "Senha123";
 
-        readonly WebApplication server;
+        WebApplication server;
         readonly string url;
         readonly string data = Directory.CreateTempSubdirectory("velnedor-").FullName;
 
@@ -35,6 +35,13 @@ namespace VelneDor.Tests
         public HostSession Session { get; private set; }
 
         public string Text => Session.Text;
+
+        /// <summary>A new start of the server on the same address, seeded afresh.</summary>
+        public void RestartServer()
+        {
+            System.Threading.Tasks.Task.Run(() => server.StopAsync()).GetAwaiter().GetResult();
+            (server, _) = HostApi.Start(url);
+        }
 
         /// <summary>A new start of the app on the same data folder.</summary>
         public string Start() => (Session = HostSession.Start(url)).Text;

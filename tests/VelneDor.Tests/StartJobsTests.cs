@@ -16,7 +16,10 @@ namespace VelneDor.Tests
             Assert.Contains("== LoginPage", run.Start());
             run.Login();
 
-            Assert.Contains("== PontuarBicosAbastecimentoPage", run.Start());
+            run.RestartServer();
+            var main = run.Start();
+            Assert.Contains("== PontuarBicosAbastecimentoPage", main);
+            Assert.Contains("Bico 01", main);
 
             Settings.AccessTokenExpiration = DateTime.Now.AddMinutes(30);
             Assert.Contains("== LoginPage", run.Start());
