@@ -97,7 +97,7 @@ namespace VelneDor.Host
             {
                 case "": break;
                 case "tab":
-                    var tabs = App.MainPage as TabPage;
+                    var tabs = Screen.Tabs(App.MainPage);
                     var tab = parts.Length > 1 && int.TryParse(parts[1], out var t) ? t : 0;
                     if (tabs == null || tab < 1 || tab > tabs.Items.Count) throw new InvalidOperationException("no such tab");
                     tabs.SelectedItemIndex = tab - 1;
@@ -111,8 +111,9 @@ namespace VelneDor.Host
                     if (PopupNavigation.Instance.PopupStack.Count == 0) throw new InvalidOperationException("nothing to close");
                     PopupNavigation.Instance.PopAsync();
                     break;
+                case "open": Open(parts.Length > 1 ? parts[1] : ""); break;
                 case "network": Connectivity.SetNetworkAccess((NetworkAccess)Enum.Parse(typeof(NetworkAccess), parts[1], true)); break;
-                default: throw new InvalidOperationException("actions: tab N, type N TEXT, tap N, select N ROW, refresh N, back, close, network none|local|internet, quit");
+                default: throw new InvalidOperationException("actions: tab N, type N TEXT, tap N, select N ROW, refresh N, back, close, open PAGE, network none|local|internet, quit");
             }
         }
 
@@ -146,12 +147,20 @@ namespace VelneDor.Host
             else ((SelectableItemsView)list).SelectedItem = row;
         }
 
+        /// <summary>Pushes a new instance of the app's page Views.PAGE onto the shown tab's navigation, as a deep link would.</summary>
+        void Open(string name)
+        {
+            var type = typeof(App).Assembly.GetType("ELTATIX.VelneDor.AppPista.Views." + name) ?? throw new InvalidOperationException("no such page: " + name);
+            var tabs = Screen.Tabs(App.MainPage);
+            (tabs != null ? tabs.Items[tabs.SelectedItemIndex].Content : App.MainPage).Navigation.PushAsync((Page)Activator.CreateInstance(type));
+        }
+
         /// <summary>The phone's back button: closes the top popup or modal page, else goes back in the shown navigation page.</summary>
         void Back()
         {
             if (PopupNavigation.Instance.PopupStack.Count > 0) { PopupNavigation.Instance.PopAsync(); return; }
             if (App.MainPage.Navigation.ModalStack.Count > 0) { App.MainPage.Navigation.PopModalAsync(); return; }
-            var page = App.MainPage is TabPage tabs ? tabs.Items[tabs.SelectedItemIndex].Content : App.MainPage;
+            var page = Screen.Tabs(App.MainPage) is TabPage tabs ? tabs.Items[tabs.SelectedItemIndex].Content : App.MainPage;
             if (!(page is NavigationPage nav && nav.SendBackButtonPressed())) throw new InvalidOperationException("nothing to go back to");
         }
 

@@ -32,7 +32,7 @@ namespace VelneDor.Host
                 Line(dialog.Message);
                 if (dialog.Kind == "alert") Line($"({dialog.OkText}: any line closes it)");
                 else if (dialog.Kind == "confirm") Line($"(answer: sim = {dialog.OkText}, não = {dialog.CancelText})");
-                else Line($"(type the answer for {dialog.OkText}; close = {dialog.CancelText})");
+                else Line($"(type the {(string.IsNullOrEmpty(dialog.Placeholder) ? "answer" : dialog.Placeholder)}{(dialog.Digits ? ", digits only," : "")} for {dialog.OkText}; close = {dialog.CancelText})");
                 return;
             }
             foreach (var title in dialogs.Loading) Line($"(loading: {title})");
@@ -64,9 +64,12 @@ namespace VelneDor.Host
             return page;
         }
 
+        /// <summary>The tab page shown as the main page, directly or as the current page of a navigation page.</summary>
+        public static TabPage Tabs(Page page) => page as TabPage ?? (page as NavigationPage)?.CurrentPage as TabPage;
+
         void ShowPage(Page page)
         {
-            if (page is TabPage tabs)
+            if (Tabs(page) is TabPage tabs)
                 Line("tabs: " + string.Join(" | ", tabs.Items.Select((item, i) => $"{i + 1} {item.Content?.Title}{(i == tabs.SelectedItemIndex ? "*" : "")}")));
             page = Shown(page);
             if (page == null) return;
