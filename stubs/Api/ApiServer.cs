@@ -202,7 +202,7 @@ namespace VelneDor.Api
         static IResult Erro(string m) => Results.Json(new { Message = m }, statusCode: 400);
         static IResult Texto(string m, int status = 400) => Results.Text(m, "text/plain; charset=utf-8", null, status);
         static object Colab(Colaborador c) => new { c.Id, c.Nome, c.Email, PublicoId = c.Id, c.FilialId, c.EmpresaId };
-        static object Cli(Cliente c) => new { c.Id, c.Nome, c.Cpf, c.Codigo, DataNascimento = c.DataNascimento.ToString("ddMMyyyy"), c.Email, c.Telefone };
+        static object Cli(Cliente c) => new { c.Id, c.Nome, c.Cpf, Documento = c.Cpf, c.Codigo, DataNascimento = c.DataNascimento.ToString("ddMMyyyy"), c.Email, c.Telefone };
         static object Prod(Produto p) => new
         {
             p.Id, p.Descricao, p.GrupoProduto, p.Pontos, p.Valor, p.PontosValor, p.UtilizarPontosValor,

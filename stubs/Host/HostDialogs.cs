@@ -2,6 +2,7 @@
 // an alert stays until the next line, a confirm or prompt takes the next line as its answer.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
@@ -16,6 +17,8 @@ namespace VelneDor.Host
         public string Message { get; internal set; }
         public string OkText { get; internal set; }
         public string CancelText { get; internal set; }
+        public string Placeholder { get; internal set; }
+        public bool Digits { get; internal set; } // a prompt with a number keyboard
     }
 
     public sealed class HostDialogs : IUserDialogs
@@ -30,12 +33,13 @@ namespace VelneDor.Host
 
         public bool WaitingForAnswer => open.Count > 0;
 
-        /// <summary>Answers the top dialog with a line: `close` cancels; a confirm takes sim/yes/ok/s/y as yes; a prompt takes the line as its text.</summary>
+        /// <summary>Answers the top dialog with a line: `close` cancels; a confirm takes sim/yes/ok/s/y as yes; a prompt takes the line as its text (digits only with a number keyboard).</summary>
         public void Answer(string line)
         {
             var dialog = Top;
-            open.Remove(dialog);
             var cancel = line.Trim().Equals("close", StringComparison.OrdinalIgnoreCase);
+            if (dialog.Digits && !cancel && !line.Trim().All(char.IsDigit)) throw new InvalidOperationException("this prompt has a number keyboard: type digits or close");
+            open.Remove(dialog);
             var yes = Array.IndexOf(new[] { "sim", "s", "yes", "y", "ok" }, line.Trim().ToLowerInvariant()) >= 0;
             dialog.Answer.SetResult(new PromptResult(dialog.Kind == "prompt" ? !cancel : yes, cancel ? "" : line));
         }
@@ -67,7 +71,12 @@ namespace VelneDor.Host
             => (await Show("confirm", config.Message, config.Title, config.OkText, config.CancelText).Answer.Task).Ok;
 
         public Task<PromptResult> PromptAsync(string message, string title = null, string okText = null, string cancelText = null, string placeholder = "", InputType inputType = InputType.Default, CancellationToken? cancelToken = null)
-            => Show("prompt", message, title, okText, cancelText).Answer.Task;
+        {
+            var dialog = Show("prompt", message, title, okText, cancelText);
+            dialog.Placeholder = placeholder;
+            dialog.Digits = inputType == InputType.Number;
+            return dialog.Answer.Task;
+        }
 
         sealed class Progress : IProgressDialog
         {

@@ -67,7 +67,7 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
 
                         RegisterBindingModel = new RegisterBindingModel();
 
-                        OnPropertyChanged("RegisterCommand");
+                        OnPropertyChanged("RegisterBindingModel");
                     }
                     else
                     {
@@ -91,6 +91,8 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
                     if (registerBindingModel != null)
                     {
                         RegisterBindingModel = registerBindingModel;
+
+                        OnPropertyChanged("RegisterBindingModel");
                     }
 
                     dialog.Hide();
