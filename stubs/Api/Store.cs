@@ -48,7 +48,7 @@ namespace VelneDor.Api
             foreach (var d in s.Abastecimentos.Cast<Datado>().Concat(s.Movimentos).Concat(s.Vouchers))
                 d.Data = DateTime.Today.AddDays(-d.DiasAtras) + TimeSpan.Parse(d.Hora ?? "00:00");
             s.Movimentos.ForEach(m => m.Pontos = Pontos(m.Litros));
-            s.Vouchers.ForEach(v => v.Pontos = s.PontosDe(v.Itens));
+            s.Vouchers.ForEach(v => { v.Pontos = s.PontosDe(v.Itens); if (v.Cancelado) v.DataCancelamento ??= v.Data.AddHours(1); });
             return s;
         }
 
