@@ -151,8 +151,7 @@ namespace VelneDor.Host
         void Open(string name)
         {
             var type = typeof(App).Assembly.GetType("ELTATIX.VelneDor.AppPista.Views." + name) ?? throw new InvalidOperationException("no such page: " + name);
-            var tabs = Screen.Tabs(App.MainPage);
-            (tabs != null ? tabs.Items[tabs.SelectedItemIndex].Content : App.MainPage).Navigation.PushAsync((Page)Activator.CreateInstance(type));
+            ShownTab().Navigation.PushAsync((Page)Activator.CreateInstance(type));
         }
 
         /// <summary>The phone's back button: closes the top popup or modal page, else goes back in the shown navigation page.</summary>
@@ -160,9 +159,11 @@ namespace VelneDor.Host
         {
             if (PopupNavigation.Instance.PopupStack.Count > 0) { PopupNavigation.Instance.PopAsync(); return; }
             if (App.MainPage.Navigation.ModalStack.Count > 0) { App.MainPage.Navigation.PopModalAsync(); return; }
-            var page = Screen.Tabs(App.MainPage) is TabPage tabs ? tabs.Items[tabs.SelectedItemIndex].Content : App.MainPage;
-            if (!(page is NavigationPage nav && nav.SendBackButtonPressed())) throw new InvalidOperationException("nothing to go back to");
+            if (!(ShownTab() is NavigationPage nav && nav.SendBackButtonPressed())) throw new InvalidOperationException("nothing to go back to");
         }
+
+        /// <summary>The selected tab's page, or the main page where there are no tabs.</summary>
+        Page ShownTab() => Screen.Tabs(App.MainPage) is TabPage tabs ? tabs.Items[tabs.SelectedItemIndex].Content : App.MainPage;
 
         void Settle()
         {
