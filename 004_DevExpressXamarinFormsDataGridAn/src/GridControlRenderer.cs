@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using Android.Content;
 using DevExpress.XamarinAndroid.Grid;
 using DevExpress.XamarinForms.DataGrid.Android.NativeBridge;
@@ -7,16 +8,16 @@ using Xamarin.Forms.Platform.Android;
 
 namespace DevExpress.XamarinForms.DataGrid.Android {
     /// <summary>
-    /// Bridges a DataGridView to a native GridControl and builds the native model once, when the
-    /// first element arrives.
+    /// Bridges a DataGridView to a native GridControl and builds the native model when an
+    /// element arrives.
     /// </summary>
     public class GridControlRenderer : ViewRenderer<DataGridView, GridControl> {
         /// <summary>
         /// Static and keyed by grid instance, so renderers recreated for the same DataGridView
-        /// reuse one cache; entries are never removed here.
+        /// reuse one cache; an entry is dropped once its grid is collected.
         /// </summary>
-        static Dictionary<DataGridView, FreeRenderersCache> freeRenderersCache =
-            new Dictionary<DataGridView, FreeRenderersCache>();
+        static ConditionalWeakTable<DataGridView, FreeRenderersCache> freeRenderersCache =
+            new ConditionalWeakTable<DataGridView, FreeRenderersCache>();
         GridViewEventsWrapper eventsWrapper;
 
         IGridView GridView => eventsWrapper;
@@ -29,12 +30,14 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
             // so events stop reaching the old grid.
             if(e.OldElement != null) {
                 ((System.IDisposable)GridView)?.Dispose();
+                eventsWrapper = null;
             }
-            // The native control is built only once; a later element change with Control already
-            // set keeps the existing model.
-            if(Control == null && e.NewElement != null) {
-                var newControl = new GridControl(Context);
-                SetNativeControl(newControl);
+            // The native control is built only once; a later element change reuses it and
+            // builds a new wrapper and model.
+            if(e.NewElement != null && eventsWrapper == null) {
+                var newControl = Control ?? new GridControl(Context);
+                if(Control == null)
+                    SetNativeControl(newControl);
                 var gridViewController = new GridViewController(Control);
                 eventsWrapper = new GridViewEventsWrapper(gridViewController);
 
@@ -84,15 +87,10 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
         }
 
         /// <summary>
-        /// Returns the existing cache for the grid or creates and registers one; the dictionary has
-        /// no locking.
+        /// Returns the existing cache for the grid or creates and registers one.
         /// </summary>
         internal static FreeRenderersCache GetFreeRenderersCache(DataGridView gridView) {
-            if(freeRenderersCache.TryGetValue(gridView, out FreeRenderersCache renderersCache))
-                return renderersCache;
-            renderersCache = new FreeRenderersCache();
-            freeRenderersCache.Add(gridView, renderersCache);
-            return renderersCache;
+            return freeRenderersCache.GetValue(gridView, _ => new FreeRenderersCache());
         }
     }
 }
