@@ -50,6 +50,21 @@ namespace VelneDor.Tests
         }
 
         [Fact]
+        public void Resgate_WithABirthDateThatIsNoDate_AlertsTheErrorOnce_AndStaysOnTheCatalogue()
+        {
+            using var run = new HostRun();
+            run.Start();
+            run.Login();
+            run.Do("tab 3", "type {CpfEditor} 1001", "type {DataNascimentoEditor} 31021990", "tap {(PRÓXIMO)}", "select {list grid} 1", "select {list grid} 1");
+            Quantidade(run, "Café expresso", 1);
+            var erro = run.Do("tap {(Resgatar)}");
+            Assert.Contains("** alert: Erro!!! **\nThe DateTime represented by the string '31021990' is not supported", erro);
+            var depois = run.Do("ok");
+            Assert.Contains("== ResgateProdutoCatalogoPage: Produtos ==", depois);
+            Assert.DoesNotContain("!!", depois);
+        }
+
+        [Fact]
         public void Vouchers_ListNewestFirst_ACancelledOneHasNoCancelar_AndAnActiveOneReprintsAndCancels()
         {
             using var run = new HostRun();

@@ -161,7 +161,7 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
 
                     _resgate = resgate;
 
-                    if (_resgate.IsSuccessStatusCode)
+                    if (_resgate != null && _resgate.IsSuccessStatusCode)
                     {
                         if (_resgate != null)
                         {
@@ -169,6 +169,7 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
                             // then copied into memory so it can be saved and opened.
                             var stream = await _resgateServices.GetPdfVoucherAsync(accesstoken, _resgate.Id);
 
+                            if (stream != null)
                             using (MemoryStream memoryStream = new MemoryStream())
                             {
                                 await stream.CopyToAsync(memoryStream);
@@ -188,7 +189,7 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
                             Xamarin.Forms.Application.Current.MainPage = navegacao;
                         }
                     }
-                    else
+                    else if (_resgate != null)
                     {
                         // A null message is replaced by an empty string so the alert still shows.
                         await Acr.UserDialogs.UserDialogs.Instance.AlertAsync(_resgate.Message ?? "", "Erro!!!");
@@ -213,9 +214,9 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
                     _resgate = resgate;
 
                     // Message is updated with the error text on success as well as on failure.
-                    Message = _resgate.Error;
+                    Message = _resgate?.Error;
 
-                    if (_resgate.IsSuccessStatusCode)
+                    if (_resgate != null && _resgate.IsSuccessStatusCode)
                     {
                         var navegacao = new NavigationPage(new MainPage());
                         navegacao.BarBackgroundColor = (Color)Application.Current.Resources["primary"];
@@ -244,6 +245,7 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
                     // without redeeming again.
                     var stream = await _resgateServices.GetPdfVoucherAsync(accesstoken, CatalogoProdutoBindingModel.VoucherId.Value);
 
+                    if (stream != null)
                     using (MemoryStream memoryStream = new MemoryStream())
                     {
                         await stream.CopyToAsync(memoryStream);
