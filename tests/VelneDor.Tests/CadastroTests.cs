@@ -9,7 +9,7 @@ using Xunit;
 
 namespace VelneDor.Tests
 {
-    /// <summary>Issue 6: CADASTRO through the host, its look-up and refusals through the app's own code, and the view-model calls no page uses.</summary>
+    /// <summary>CADASTRO through the host, its look-up and refusals through the app's own code, and the view-model calls no page uses.</summary>
     [Collection("Host")]
     public class CadastroTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace VelneDor.Tests
 {
-    /// <summary>Issue 4: PONTUAR and EXTRATO run through the host, and the server rules they rest on through the app's services.</summary>
+    /// <summary>PONTUAR and EXTRATO run through the host, and the server rules they rest on through the app's services.</summary>
     [Collection("Host")]
     public class PontuarExtratoTests
     {

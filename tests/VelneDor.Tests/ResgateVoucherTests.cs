@@ -14,7 +14,7 @@ using Xunit;
 
 namespace VelneDor.Tests
 {
-    /// <summary>Issue 5: RESGATE and the vouchers pages run through the host, the server rules they rest on through the app's services, and the catalogue totals.</summary>
+    /// <summary>RESGATE and the vouchers pages run through the host, the server rules they rest on through the app's services, and the catalogue totals.</summary>
     [Collection("Host")]
     public class ResgateVoucherTests
     {

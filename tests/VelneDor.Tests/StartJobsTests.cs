@@ -5,7 +5,7 @@ using Xunit;
 
 namespace VelneDor.Tests
 {
-    /// <summary>Issue 3: start, login, CONFIG/logout and connectivity, run through the host.</summary>
+    /// <summary>start, login, CONFIG/logout and connectivity, run through the host.</summary>
     [Collection("Host")]
     public class StartJobsTests
     {
