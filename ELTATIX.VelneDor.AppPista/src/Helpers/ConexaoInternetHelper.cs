@@ -7,7 +7,7 @@ namespace ELTATIX.VelneDor.AppPista.Helpers
         /// <summary>
         /// The text comes from Connectivity.NetworkAccess, read at the moment of the call.
         /// </summary>
-        public static string RetornaMensagemConexao(NetworkAccess codigoNewtork)
+        public static string RetornaMensagemConexao(NetworkAccess networkAccess)
         {
             string result;
             switch (Connectivity.NetworkAccess)
@@ -34,7 +34,7 @@ namespace ELTATIX.VelneDor.AppPista.Helpers
         /// <summary>
         /// Only full Internet access counts; Local and ConstrainedInternet both return false.
         /// </summary>
-        public static bool ConexaoIsValid(NetworkAccess codigoNewtork)
+        public static bool ConexaoIsValid(NetworkAccess networkAccess)
         {
             if (Connectivity.NetworkAccess==NetworkAccess.Internet)
             {

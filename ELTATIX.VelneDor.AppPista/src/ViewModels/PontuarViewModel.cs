@@ -108,7 +108,7 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
             }
         }
 
-        public async Task<string> GetGetClienteNomeCommand(string documento)
+        public async Task<string> GetClienteNomeAsync(string documento)
         {
             var accesstoken = Settings.AccessToken;
 

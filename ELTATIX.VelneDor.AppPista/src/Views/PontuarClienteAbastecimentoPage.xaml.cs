@@ -40,7 +40,7 @@ namespace ELTATIX.VelneDor.AppPista.Views
             if (!CpfEditor.HasError)
             {
                 var cpf = CpfEditor.Text;
-                var cliente = await view.GetGetClienteNomeCommand(cpf);
+                var cliente = await view.GetClienteNomeAsync(cpf);
                 var confirm = new ConfirmConfig
                 {
                     Title = "Atenção",

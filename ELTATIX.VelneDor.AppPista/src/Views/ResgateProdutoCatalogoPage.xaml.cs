@@ -65,9 +65,9 @@ namespace ELTATIX.VelneDor.AppPista.Views
                 // Example: 2 items at 150 points against a balance of 250 gives 250 - 300 = -50,
                 // so the alert shows.
                 var valorDebito = produtosSelecionados.Sum(c => (c.Quantidade * c.Pontos));
-                var val = view.ExtratoContaCorrenteCabecalho.Saldo - valorDebito;
+                var saldoRestante = view.ExtratoContaCorrenteCabecalho.Saldo - valorDebito;
 
-                if (val < 0)
+                if (saldoRestante < 0)
                 {
                     UserDialogs.Instance.AlertAsync("Saldo insuficiente.", "Uai!!!");
                     // Lowering the value by one raises ValueChanged again, which rechecks the
