@@ -38,7 +38,7 @@ namespace ELTATIX.VelneDor.AppPista.Services
                     estoqueMovimentacao.ProdutoId = catalogoProdutoBindingModel.Id;
                     // Value is safe to read here because the filter above only keeps items whose
                     // Quantidade is greater than zero, which excludes null.
-                    estoqueMovimentacao.Quantidade = ( double ) catalogoProdutoBindingModel.Quantidade.Value;
+                    estoqueMovimentacao.Quantidade = catalogoProdutoBindingModel.Quantidade.Value;
                     estoqueMovimentacao.Pontos = catalogoProdutoBindingModel.Pontos;
                     estoqueMovimentacao.Valor = catalogoProdutoBindingModel.Valor;
                     estoqueMovimentacao.PontosValor = catalogoProdutoBindingModel.PontosValor;

@@ -137,9 +137,7 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
 
                     // VoucherId must be set before this runs, because .Value throws when it is
                     // null.
-                    var catalogoProduto = await _catalogoProdutoServices.GetDadosProdutoVoucherAsync(accesstoken, CatalogoProdutoBindingModel.VoucherId.Value);
-
-                    CatalogoProduto = catalogoProduto;
+                    CatalogoProduto = await _catalogoProdutoServices.GetDadosProdutoVoucherAsync(accesstoken, CatalogoProdutoBindingModel.VoucherId.Value);
 
                 }
             });
@@ -157,9 +155,7 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
                     // The whole catalogue list is sent with the redeem request, including items
                     // whose quantity is zero; the customer id comes from the header loaded by
                     // GetCatalogoProdutoCommand, so that command must have completed first.
-                    ResgateBindingModel resgate = await _resgateServices.ResgatarProdutosAsync(accesstoken, ExtratoContaCorrenteCabecalho.PublicoClienteId, CatalogoProdutoBindingModel.ColaboradorId, CatalogoProdutoBindingModel.FilialId.Value, CatalogoProdutoBindingModel.DataNascimento, CatalogoProdutos);
-
-                    _resgate = resgate;
+                    _resgate = await _resgateServices.ResgatarProdutosAsync(accesstoken, ExtratoContaCorrenteCabecalho.PublicoClienteId, CatalogoProdutoBindingModel.ColaboradorId, CatalogoProdutoBindingModel.FilialId.Value, CatalogoProdutoBindingModel.DataNascimento, CatalogoProdutos);
 
                     if (_resgate != null && _resgate.IsSuccessStatusCode)
                     {
@@ -209,9 +205,7 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
 
                     // VoucherId must be set before this runs, because .Value throws when it is
                     // null.
-                    ResgateBindingModel resgate = await _resgateServices.CancelarResgateProdutoAsync(accesstoken, CatalogoProdutoBindingModel.VoucherId.Value);
-
-                    _resgate = resgate;
+                    _resgate = await _resgateServices.CancelarResgateProdutoAsync(accesstoken, CatalogoProdutoBindingModel.VoucherId.Value);
 
                     // Message is updated with the error text on success as well as on failure.
                     Message = _resgate?.Error;

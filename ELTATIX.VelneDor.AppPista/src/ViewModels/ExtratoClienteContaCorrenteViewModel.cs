@@ -90,12 +90,10 @@ namespace ELTATIX.VelneDor.AppPista.ViewModels
                 {
                     var accesstoken = Settings.AccessToken;
 
-                    var cliente = Settings.PublicoClienteId;
-
                     // Vouchers are written into ExtratoContaCorrentes, replacing any statement
                     // shown before, and the customer is taken from Settings rather than from
                     // Documento.
-                    ExtratoContaCorrentes = await _resgateServices.GetListaVouchersClienteAsync(accesstoken, cliente);
+                    ExtratoContaCorrentes = await _resgateServices.GetListaVouchersClienteAsync(accesstoken, Settings.PublicoClienteId);
                 }
             });
         });

@@ -53,7 +53,6 @@ namespace ELTATIX.VelneDor.AppPista.Views
 
         private void NumericEdit_OnValueChanged(object sender, EventArgs e)
         {
-            var value = 1;
             var numericEdit = (NumericEdit) sender;
             
             // The total is recomputed from every item with a positive quantity, not only the
@@ -72,7 +71,7 @@ namespace ELTATIX.VelneDor.AppPista.Views
                     UserDialogs.Instance.AlertAsync("Saldo insuficiente.", "Uai!!!");
                     // Lowering the value by one raises ValueChanged again, which rechecks the
                     // total until it fits the balance or the quantity reaches MinValue 0.
-                    numericEdit.Value -= value;
+                    numericEdit.Value -= 1;
                 }
             }
 

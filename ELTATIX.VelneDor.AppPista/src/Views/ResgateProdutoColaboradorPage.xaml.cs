@@ -33,11 +33,9 @@ namespace ELTATIX.VelneDor.AppPista.Views
 
         private async void Grid_OnSelectionChanged(object sender, DevExpress.XamarinForms.DataGrid.SelectionChangedEventArgs e)
         {
-            if ((ColaboradorBindingModel)e.Item != null)
+            if (e.Item != null)
             {
-                var id = ((ColaboradorBindingModel)e.Item).Id;
-
-                this.view.ColaboradorBindingModel.Id = id;
+                this.view.ColaboradorBindingModel.Id = ((ColaboradorBindingModel)e.Item).Id;
 
                 // The same view model goes to the branch page, carrying the chosen Id with the
                 // customer data.

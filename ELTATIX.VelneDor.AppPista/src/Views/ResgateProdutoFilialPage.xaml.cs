@@ -33,8 +33,7 @@ namespace ELTATIX.VelneDor.AppPista.Views
         {
             if (e.Item is FilialBindingModel itemSelecionado)
             {
-                var id = itemSelecionado.Id;
-                view.FilialBindingModel.Id = id;
+                view.FilialBindingModel.Id = itemSelecionado.Id;
                 // The same view model is handed on, so the catalogue page sees the chosen branch
                 // id and the copied staff fields.
                 await Navigation.PushAsync(new ResgateProdutoCatalogoPage(view), true);
