@@ -35,11 +35,10 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
             // The native control is built only once; a later element change reuses it and
             // builds a new wrapper and model.
             if(e.NewElement != null && eventsWrapper == null) {
-                var newControl = Control ?? new GridControl(Context);
+                var nativeControl = Control ?? new GridControl(Context);
                 if(Control == null)
-                    SetNativeControl(newControl);
-                var gridViewController = new GridViewController(Control);
-                eventsWrapper = new GridViewEventsWrapper(gridViewController);
+                    SetNativeControl(nativeControl);
+                eventsWrapper = new GridViewEventsWrapper(new GridViewController(Control));
 
                 // The Forms grid must receive the wrapper before the model is built, since the
                 // model and providers query the grid.
@@ -50,14 +49,14 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
                 Control.FocusedRowIndex = Element.GetVisibleIndexByRowHandle(Element.SelectedRowHandle);
                 Control.SetGridAction(new GridAction(Element, Context));
                 Control.SetGridControlModel(ModelFactory.GetModel(Element, Control, Context));
-                newControl.SetUpdateShouldRequestCustomCellStyle(e.NewElement.ShouldRaiseCustomCellStyle);
-                newControl.SetFilterRowVisible(e.NewElement.ShowAutoFilterRow);
+                nativeControl.SetUpdateShouldRequestCustomCellStyle(e.NewElement.ShouldRaiseCustomCellStyle);
+                nativeControl.SetFilterRowVisible(e.NewElement.ShowAutoFilterRow);
                 // Heights are set in device-independent units in Forms and converted to pixels for
                 // the native control.
-                newControl.SetFilterRowHeight(
-                    (int)newControl.Context.ToPixels(e.NewElement.AutoFilterRowHeight));
-                newControl.SetShowFilterIcon(Element.ShowFilterIcon);
-                newControl.SetFilterIconColor(
+                nativeControl.SetFilterRowHeight(
+                    (int)nativeControl.Context.ToPixels(e.NewElement.AutoFilterRowHeight));
+                nativeControl.SetShowFilterIcon(Element.ShowFilterIcon);
+                nativeControl.SetFilterIconColor(
                     Element.GetActualCellStyle().FilterIconColor.ToAndroid().ToArgb());
             }
         }

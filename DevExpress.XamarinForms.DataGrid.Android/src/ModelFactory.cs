@@ -40,7 +40,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
         /// Builds the full native model; the grid itself serves as the cell data provider for
         /// column editors.
         /// </summary>
-        public static DevExpress.XamarinAndroid.Grid.GridControlModel GetModel(DataGridView formsGrid, GridControl gridView, Context context) {
+        public static DevExpress.XamarinAndroid.Grid.GridControlModel GetModel(DataGridView formsGrid, GridControl gridControl, Context context) {
             SwipeButtonModel[] swipeButtonModels = SwipeHelper.CreateSwipeButtonModels(formsGrid, context);
             var columnModels = GetGridColumnModels(context, formsGrid, formsGrid);
             var model = new DevExpress.XamarinAndroid.Grid.GridControlModel(

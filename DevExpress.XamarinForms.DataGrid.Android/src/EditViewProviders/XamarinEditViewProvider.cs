@@ -75,8 +75,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.EditViewProviders
                     bool? isChecked = checkEdit.IsChecked;
                     if(isChecked.HasValue)
                     {
-                        bool value = isChecked.GetValueOrDefault();
-                        if (value)
+                        if (isChecked.Value)
                             checkEdit.IsChecked = null;
                         else
                             checkEdit.IsChecked = true;

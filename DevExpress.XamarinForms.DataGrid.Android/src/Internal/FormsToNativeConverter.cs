@@ -6,7 +6,6 @@ using DevExpress.XamarinAndroid.Grid.Appearance;
 using DevExpress.XamarinForms.DataGrid.Internal;
 using Java.Lang;
 using Xamarin.Forms;
-using Typeface = Android.Graphics.Typeface;
 using TextAlignment = Xamarin.Forms.TextAlignment;
 using Xamarin.Forms.Platform.Android;
 using System;
@@ -28,9 +27,9 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal
         /// <summary>
         /// End and any unknown value map to End.
         /// </summary>
-        public static ContentAlignment ToContentAlignment(this TextAlignment contentAlignment)
+        public static ContentAlignment ToContentAlignment(this TextAlignment textAlignment)
         {
-            switch (contentAlignment)
+            switch (textAlignment)
             {
                 case TextAlignment.Start:
                     return ContentAlignment.Start;
@@ -91,8 +90,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal
             // The typeface comes from family, size and attributes together. The size is also set
             // on its own as TextSize.
             var font = Font.OfSize(appearanceBase.FontFamily, appearanceBase.FontSize).WithAttributes(appearanceBase.FontAttributes);
-            Typeface typeface = font.ToTypeface();
-            appearanceBaseNative.Typeface = typeface;
+            appearanceBaseNative.Typeface = font.ToTypeface();
             appearanceBaseNative.TextSize = (float)appearanceBase.FontSize;
             appearanceBaseNative.TextColor = appearanceBase.FontColor.ToNative();
             appearanceBaseNative.BackgroundColor = appearanceBase.BackgroundColor.ToNative();

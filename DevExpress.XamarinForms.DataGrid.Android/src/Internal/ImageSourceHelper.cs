@@ -39,8 +39,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal
             // calling thread until the image is loaded.
             return Task.Factory.StartNew(() =>
             {
-                var imageLoader = new ImageLoaderSourceHandler();
-                return imageLoader.LoadImageAsync(uriImageSource, context).Result;
+                return new ImageLoaderSourceHandler().LoadImageAsync(uriImageSource, context).Result;
             }).Result;
         }
 

@@ -62,9 +62,9 @@ namespace Com.Devexpress.Editors.Utils.Drawablemanager {
 		{
 			// GetObjectClass returns a local reference, which is promoted to a global one so it
 			// stays valid across calls and threads, then the local one is freed.
-			IntPtr c = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (c);
-			JNIEnv.DeleteLocalRef (c);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_getDrawable;

@@ -60,9 +60,9 @@ namespace Com.Devexpress.Editors.Utils.Drawablemanager {
 		{
 			// The local class reference is swapped for a global one, so the cached method ids and
 			// the class stay valid after this call frame.
-			IntPtr c = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (c);
-			JNIEnv.DeleteLocalRef (c);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_getDrawable;

@@ -94,9 +94,9 @@ namespace Com.Devexpress.Navigation.Tabs.Models {
 				// GetObjectClass returns a local reference. It is promoted to a global one so it
 				// outlives this JNI frame, and the local reference is then freed so local
 				// references don't pile up.
-				IntPtr t = Android.Runtime.JNIEnv.GetObjectClass (Handle);
-				class_ref = Android.Runtime.JNIEnv.NewGlobalRef (t);
-				Android.Runtime.JNIEnv.DeleteLocalRef (t);
+				IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (Handle);
+				class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+				Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.navigation.tabs.models']/class[@name='Padding.OnPaddingChangeListener']/method[@name='onPaddingChanged' and count(parameter)=0]"

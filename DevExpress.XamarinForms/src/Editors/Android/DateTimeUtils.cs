@@ -9,23 +9,21 @@ namespace DevExpress.XamarinForms.Editors.Android {
         /// </summary>
         public static long ToAndroid(this DateTime date) {
             var dtUtc = date.ToUniversalTime();
-            var millis = (long)Math.Round((dtUtc - DateTime.UnixEpoch).Ticks / 10000.0);
-            return millis;
+            return (long)Math.Round((dtUtc - DateTime.UnixEpoch).Ticks / 10000.0);
         }
         public static DateTime FromAndroid(long milliseconds) {
             // Values beyond the DateTime range are clamped to MinValue or MaxValue instead of
             // reaching AddMilliseconds.
-            var maxDate = DateTime.MaxValue.Subtract(DateTime.UnixEpoch);
-            if (maxDate.TotalMilliseconds <= milliseconds)
+            var maxOffset = DateTime.MaxValue.Subtract(DateTime.UnixEpoch);
+            if (maxOffset.TotalMilliseconds <= milliseconds)
                 return DateTime.MaxValue;
-            var minDate = DateTime.MinValue.Subtract(DateTime.UnixEpoch);
-            if (minDate.TotalMilliseconds >= milliseconds)
+            var minOffset = DateTime.MinValue.Subtract(DateTime.UnixEpoch);
+            if (minOffset.TotalMilliseconds >= milliseconds)
                 return DateTime.MinValue;
             return DateTime.UnixEpoch.AddMilliseconds(milliseconds).ToLocalTime();
         }
         public static Date ToJavaDate(this System.DateTime date) {
-            var value = date.ToAndroid();
-            return new Date(value);
+            return new Date(date.ToAndroid());
         }
         public static Date ToJavaDate(System.DateTime? date) {
             if (!date.HasValue)
@@ -35,9 +33,8 @@ namespace DevExpress.XamarinForms.Editors.Android {
         public static System.DateTime? FromJavaDate(Date javaDate) {
             if (javaDate == null)
                 return null;
-            long milliseconds = javaDate.Time;
-            // Unlike FromAndroid, this path does no range clamping.
-            return System.DateTime.UnixEpoch.AddMilliseconds(milliseconds).ToLocalTime();
+                        // Unlike FromAndroid, this path does no range clamping.
+            return System.DateTime.UnixEpoch.AddMilliseconds(javaDate.Time).ToLocalTime();
         }
     }
 }

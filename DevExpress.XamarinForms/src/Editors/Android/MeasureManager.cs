@@ -83,14 +83,14 @@ namespace DevExpress.XamarinForms.Editors.Android
         /// <returns>Returns the measured size of the control.</returns>
         public static SizeRequest GetDesiredSize(global::Android.Views.View view, int widthConstraint, int heightConstraint)
         {
-            int minOldWidth = view.MeasuredHeight;
-            int minOldHeight = view.MeasuredWidth;
+            int oldMeasuredHeight = view.MeasuredHeight;
+            int oldMeasuredWidth = view.MeasuredWidth;
 
             // The constraints are raw measure specs and are passed straight through.
             view.Measure(widthConstraint, heightConstraint);
 
-            // Forcing a layout pass if the minimum size has changed
-            if (minOldWidth != view.MeasuredHeight || minOldHeight != view.MeasuredWidth)
+            // Forcing a layout pass if the measured size has changed
+            if (oldMeasuredHeight != view.MeasuredHeight || oldMeasuredWidth != view.MeasuredWidth)
                 MaybeRequestLayout(view);
             else
                 view.ForceLayout();

@@ -40,11 +40,11 @@ namespace Com.Devexpress.Navigation.Tabs.Models {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			Java.Interop.JniObjectReference open = _members.InstanceMethods.StartCreateInstance  ("()V", GetType (), null);
+			Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance  ("()V", GetType (), null);
 			// The local reference from StartCreateInstance is handed over to this object, which
 			// turns it into its own reference; FinishCreateInstance must run after the handle is
 			// set.
-			SetHandle (open.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -56,8 +56,8 @@ namespace Com.Devexpress.Navigation.Tabs.Models {
 
 			Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
 			__args [0] = new Java.Interop.JniArgumentValue (cancel);
-			Java.Interop.JniObjectReference open = _members.InstanceMethods.StartCreateInstance  ("(Z)V", GetType (), __args);
-			SetHandle (open.Handle, JniHandleOwnership.TransferLocalRef);
+			Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance  ("(Z)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Z)V", this, __args);
 		}
 
