@@ -1,4 +1,4 @@
-// Stand-in for the Android members that only parts 003-005 call: the view state attribute ids,
+// Stand-in for the Android members that only the DevExpress.XamarinForms parts call: the view state attribute ids,
 // and decoding images from files and streams (nothing is decoded here: each returns no image).
 namespace Android
 {

@@ -1,6 +1,6 @@
 // Stand-in for the native Android grid library's bindings (DevExpress.XamarinAndroid.Grid and
 // Com.Devexpress.Dxgrid.*): the control, its model, column models, appearances and the provider
-// interfaces part 004 implements. Only the members 004 calls; bodies keep what they are given.
+// interfaces DevExpress.XamarinForms.DataGrid.Android implements. Only the members it calls; bodies keep what they are given.
 using Android.Content;
 using Android.Graphics;
 using Android.Graphics.Drawables;

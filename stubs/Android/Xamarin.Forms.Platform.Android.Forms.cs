@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android (renderers, the platform's renderer look-up, unit and
 // colour conversions, image source handlers) and the ExportRendererAttribute it declares in
-// Xamarin.Forms. Only the members parts 003-005 call. The stand-in's display has a density of 1.
+// Xamarin.Forms. Only the members the DevExpress.XamarinForms parts call. The stand-in's display has a density of 1.
 using System;
 using System.Threading;
 using System.Threading.Tasks;

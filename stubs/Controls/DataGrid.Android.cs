@@ -1,4 +1,4 @@
-// Stand-in for the data grid's Forms side as the grid's Android renderer (part 004) reads it:
+// Stand-in for the data grid's Forms side as the grid's Android renderer (DevExpress.XamarinForms.DataGrid.Android) reads it:
 // grid, column, style and swipe item members, the column types, and the internal interfaces
 // between the grid and its renderer. Partial additions to the grid types the app uses.
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-// Stand-in for the editors' Forms-side members that their Android helpers (part 003) and the grid
-// renderer (part 004) read: autofill content types and the check editor's indeterminate input.
+// Stand-in for the editors' Forms-side members that their Android helpers (DevExpress.XamarinForms) and the
+// grid renderer (DevExpress.XamarinForms.DataGrid.Android) read: autofill content types and the check editor's indeterminate input.
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Editors

@@ -1,4 +1,4 @@
-// Stand-in for the popup's Forms-side settings that its Android helpers (part 003) convert.
+// Stand-in for the popup's Forms-side settings that its Android helpers (DevExpress.XamarinForms) convert.
 namespace DevExpress.XamarinForms.Popup
 {
     public enum Placement { Left, Top, Right, Bottom }

@@ -15,7 +15,7 @@ using NativeEditors = DevExpress.Xamarin.Android.Editors;
 
 namespace VelneDor.Tests
 {
-    /// <summary>The Forms-to-Android conversions of the editors, popup and grid helpers (parts 003 and 004).</summary>
+    /// <summary>The Forms-to-Android conversions of the editors, popup and grid helpers (DevExpress.XamarinForms and its DataGrid.Android).</summary>
     public class AndroidConversionTests
     {
         [Theory]
