@@ -1,5 +1,5 @@
 // Stands in for the controls library's Forms-side editors (DevExpress.XamarinForms.Editors): the properties the app's XAML
-// and RegisterPage.xaml.cpp.g.cs set, a two-way Text with HasError and TextChanged, a clamped two-way Value, IsChecked.
+// and RegisterPage.xaml.g.cs set, a two-way Text with HasError and TextChanged, a clamped two-way Value, IsChecked.
 using System;
 using Xamarin.Forms;
 
@@ -149,7 +149,7 @@ namespace DevExpress.XamarinForms.Editors
 
     public partial class SimpleButton : Button
     {
-        // Hides Button's int CornerRadius: the app sets a CornerRadius value (RegisterPage.xaml.cpp.g.cs, XAML "0,10,20,20" style).
+        // Hides Button's int CornerRadius: the app sets a CornerRadius value (RegisterPage.xaml.g.cs, XAML "0,10,20,20" style).
         public static new readonly BindableProperty CornerRadiusProperty = EditBase.Create<CornerRadius>(nameof(CornerRadius), typeof(SimpleButton));
         public static readonly BindableProperty CornerModeProperty = EditBase.Create(nameof(CornerMode), typeof(SimpleButton), CornerMode.Round);
         public static readonly BindableProperty ShowShadowProperty = EditBase.Create(nameof(ShowShadow), typeof(SimpleButton), true);
