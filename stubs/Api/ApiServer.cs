@@ -122,7 +122,7 @@ namespace VelneDor.Api
                 s.Vincular(r.Cpf, r.EmpresaId) is { } m ? Texto(m) : Results.Ok(new { Message = "Cliente vinculado com sucesso" }));
 
             // Clients, fuellings and points.
-            app.MapGet("/api/cliente", (HttpContext x) => s.Clientes.Where(c => c.Empresas.Contains(U(x).EmpresaId)).Select(Cli));
+            app.MapGet("/api/cliente", (HttpContext x) => s.Clientes.Where(c => c.Empresas.Contains(Usuario(x).EmpresaId)).Select(Cli));
             app.MapGet("/api/cliente/{documento}/{empresaId:guid}", (string documento, Guid empresaId) =>
                 s.Cliente(empresaId, documento) is { } c ? Results.Ok(Cli(c)) : Results.Text("null", "application/json"));
             app.MapGet("/api/abastecimento/ultimos/{filialId:guid}", (Guid filialId) =>
@@ -133,7 +133,7 @@ namespace VelneDor.Api
                 select new { a.Id, b.FilialId, BombaDescricao = b.Descricao, a.Valor, a.Litros, b.TipoCombustivelId, b.TipoCombustivel, a.Pontuado, a.Data });
             app.MapPost("/api/contacorrente/pontuar", (PontuarReq r, HttpContext x) =>
             {
-                var erro = s.Pontuar(U(x), r.Id, r.EmpresaId, string.IsNullOrEmpty(r.Cpf) ? r.Codigo?.ToString() : r.Cpf, r.NomeDispositivo, out var c);
+                var erro = s.Pontuar(Usuario(x), r.Id, r.EmpresaId, string.IsNullOrEmpty(r.Cpf) ? r.Codigo?.ToString() : r.Cpf, r.NomeDispositivo, out var c);
                 if (erro != null) return Erro(erro);
                 var a = s.Abastecimentos.First(v => v.Id == r.Id);
                 var b = s.Bicos.First(v => v.Id == a.BicoId);
@@ -162,10 +162,10 @@ namespace VelneDor.Api
             {
                 var v = new Voucher
                 {
-                    Id = r.Id, ClienteId = r.PublicoClienteId, EmpresaId = r.EmpresaId ?? U(x).EmpresaId, FilialId = r.FilialId, ColaboradorId = r.PublicoColaboradorId ?? Guid.Empty,
+                    Id = r.Id, ClienteId = r.PublicoClienteId, EmpresaId = r.EmpresaId ?? Usuario(x).EmpresaId, FilialId = r.FilialId, ColaboradorId = r.PublicoColaboradorId ?? Guid.Empty,
                     NomeDispositivo = r.NomeDispositivo, Itens = (r.EstoqueMovimentacoesViewModel ?? new List<ItemReq>()).Select(i => new Item { ProdutoId = i.ProdutoId, Quantidade = i.Quantidade }).ToList()
                 };
-                var erro = s.Resgatar(U(x), v, r.DataNascimento, out var f);
+                var erro = s.Resgatar(Usuario(x), v, r.DataNascimento, out var f);
                 return erro != null ? Erro(erro) : Results.Ok(new
                 {
                     f.Id, f.Data, f.FilialId, f.EmpresaId, PublicoClienteId = f.ClienteId, PublicoColaboradorId = f.ColaboradorId, f.NomeDispositivo, f.Cancelado, Confirmado = true,
@@ -198,7 +198,7 @@ namespace VelneDor.Api
             return app;
         }
 
-        static Colaborador U(HttpContext x) => (Colaborador)x.Items["u"];
+        static Colaborador Usuario(HttpContext x) => (Colaborador)x.Items["u"];
         static IResult Erro(string m) => Results.Json(new { Message = m }, statusCode: 400);
         static IResult Texto(string m, int status = 400) => Results.Text(m, "text/plain; charset=utf-8", null, status);
         static object Colab(Colaborador c) => new { c.Id, c.Nome, c.Email, PublicoId = c.Id, c.FilialId, c.EmpresaId };

@@ -128,16 +128,16 @@ namespace VelneDor.Api
         }
 
         /// <summary>Registration errors by field (CPF, e-mail or code already registered); empty when the client was added.</summary>
-        public Dictionary<string, string[]> Cadastrar(Cliente n)
+        public Dictionary<string, string[]> Cadastrar(Cliente novo)
         {
             var erros = new Dictionary<string, string[]>();
-            if (Clientes.Any(c => c.Cpf == n.Cpf)) erros["model.Cpf"] = new[] { "CPF já cadastrado. " };
-            if (!string.IsNullOrEmpty(n.Email) && Clientes.Select(c => c.Email).Concat(Colaboradores.Select(c => c.Email)).Any(e => string.Equals(e, n.Email, StringComparison.OrdinalIgnoreCase)))
+            if (Clientes.Any(c => c.Cpf == novo.Cpf)) erros["model.Cpf"] = new[] { "CPF já cadastrado. " };
+            if (!string.IsNullOrEmpty(novo.Email) && Clientes.Select(c => c.Email).Concat(Colaboradores.Select(c => c.Email)).Any(e => string.Equals(e, novo.Email, StringComparison.OrdinalIgnoreCase)))
                 erros["model.Email"] = new[] { "E-mail já cadastrado. " };
-            if (n.Codigo != 0 && Clientes.Any(c => c.Codigo == n.Codigo)) erros["model.Codigo"] = new[] { "Código já cadastrado. " };
+            if (novo.Codigo != 0 && Clientes.Any(c => c.Codigo == novo.Codigo)) erros["model.Codigo"] = new[] { "Código já cadastrado. " };
             if (erros.Count > 0) return erros;
-            if (n.Codigo == 0) n.Codigo = Clientes.Max(c => c.Codigo) + 1;
-            Clientes.Add(n);
+            if (novo.Codigo == 0) novo.Codigo = Clientes.Max(c => c.Codigo) + 1;
+            Clientes.Add(novo);
             return erros;
         }
 

@@ -179,7 +179,7 @@ namespace DevExpress.XamarinForms.DataGrid
         public static readonly BindableProperty ShowFilterIconProperty = BindableProperty.Create(nameof(ShowFilterIcon), typeof(bool?), typeof(GridColumn));
         public bool? ShowFilterIcon { get => (bool?)GetValue(ShowFilterIconProperty); set => SetValue(ShowFilterIconProperty, value); }
         public static readonly BindableProperty AutoFilterValueProperty = BindableProperty.Create(nameof(AutoFilterValue), typeof(object), typeof(GridColumn));
-        public object AutoFilterValue { get => (object)GetValue(AutoFilterValueProperty); set => SetValue(AutoFilterValueProperty, value); }
+        public object AutoFilterValue { get => GetValue(AutoFilterValueProperty); set => SetValue(AutoFilterValueProperty, value); }
 
         public string ActualCaption => string.IsNullOrEmpty(Caption) ? FieldName : Caption;
         public bool ActualIsReadOnly => IsReadOnly;

@@ -114,17 +114,17 @@ namespace VelneDor.Tests
         {
             var cafe = new CatalogoProdutoBindingModel { Pontos = 30, Valor = 2, Quantidade = 2 };
             var oleo = new CatalogoProdutoBindingModel { Pontos = 150, Valor = 1.25, UtilizarPontosValor = true, Quantidade = 3 };
-            var view = new CatalogoProdutoViewModel
+            var viewModel = new CatalogoProdutoViewModel
             {
                 CatalogoProdutos = new List<CatalogoProdutoBindingModel> { cafe, oleo, new CatalogoProdutoBindingModel { Pontos = 80, Valor = 9, Quantidade = 0 } },
                 ExtratoContaCorrenteCabecalho = new ExtratoClienteContaCorrenteCabecalhoBindingModel { Saldo = 500 }
             };
-            view.TextChangedCommand.Execute(null);
-            Assert.Equal((510d, 3.75d, -10d), (view.TotalResgatePontos.Value, view.TotalResgateValor.Value, view.Saldo.Value));
+            viewModel.TextChangedCommand.Execute(null);
+            Assert.Equal((510d, 3.75d, -10d), (viewModel.TotalResgatePontos.Value, viewModel.TotalResgateValor.Value, viewModel.Saldo.Value));
 
             cafe.Quantidade = oleo.Quantidade = null;
-            view.TextChangedCommand.Execute(null);
-            Assert.Equal((0d, 0d, 500d), (view.TotalResgatePontos.Value, view.TotalResgateValor.Value, view.Saldo.Value));
+            viewModel.TextChangedCommand.Execute(null);
+            Assert.Equal((0d, 0d, 500d), (viewModel.TotalResgatePontos.Value, viewModel.TotalResgateValor.Value, viewModel.Saldo.Value));
         }
 
         /// <summary>Types a quantity into the product's quantity editor (two lines below its name).</summary>
