@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Android.Content;
 using DevExpress.XamarinAndroid.Grid;
@@ -35,9 +34,8 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
             // The native control is built only once; a later element change reuses it and
             // builds a new wrapper and model.
             if(e.NewElement != null && eventsWrapper == null) {
-                var nativeControl = Control ?? new GridControl(Context);
                 if(Control == null)
-                    SetNativeControl(nativeControl);
+                    SetNativeControl(new GridControl(Context));
                 eventsWrapper = new GridViewEventsWrapper(new GridViewController(Control));
 
                 // The Forms grid must receive the wrapper before the model is built, since the
@@ -49,14 +47,14 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
                 Control.FocusedRowIndex = Element.GetVisibleIndexByRowHandle(Element.SelectedRowHandle);
                 Control.SetGridAction(new GridAction(Element, Context));
                 Control.SetGridControlModel(ModelFactory.GetModel(Element, Control, Context));
-                nativeControl.SetUpdateShouldRequestCustomCellStyle(e.NewElement.ShouldRaiseCustomCellStyle);
-                nativeControl.SetFilterRowVisible(e.NewElement.ShowAutoFilterRow);
+                Control.SetUpdateShouldRequestCustomCellStyle(e.NewElement.ShouldRaiseCustomCellStyle);
+                Control.SetFilterRowVisible(e.NewElement.ShowAutoFilterRow);
                 // Heights are set in device-independent units in Forms and converted to pixels for
                 // the native control.
-                nativeControl.SetFilterRowHeight(
-                    (int)nativeControl.Context.ToPixels(e.NewElement.AutoFilterRowHeight));
-                nativeControl.SetShowFilterIcon(Element.ShowFilterIcon);
-                nativeControl.SetFilterIconColor(
+                Control.SetFilterRowHeight(
+                    (int)Control.Context.ToPixels(e.NewElement.AutoFilterRowHeight));
+                Control.SetShowFilterIcon(Element.ShowFilterIcon);
+                Control.SetFilterIconColor(
                     Element.GetActualCellStyle().FilterIconColor.ToAndroid().ToArgb());
             }
         }
