@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace ELTATIX.VelneDor.AppPista.Services
 {
-    class MenuServices
+    class FixedMenuServices
     {
         /// <summary>
         /// The list is fixed in code; usuario and accessToken are not used. NomePaginaApp values
