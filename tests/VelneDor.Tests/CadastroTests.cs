@@ -64,6 +64,18 @@ namespace VelneDor.Tests
         }
 
         [Fact]
+        public void LookUp_WithABirthDateThatIsNoDate_AlertsTheErrorAndHidesTheLoading()
+        {
+            using var run = LoggedIn();
+            run.Do("tab 4", "type {CpfEditor} 12345678909");
+            Assert.Contains("** alert: Erro!!! **\nThe DateTime represented by the string '31021990' is not supported", run.Do("type {DataNascimentoEditor} 31021990").Replace("\r", ""));
+            var depois = run.Do("ok");
+            Assert.Contains("== RegisterPage: Cadastro novo usuário ==", depois);
+            Assert.DoesNotContain("loading", depois);
+            Assert.DoesNotContain("!!", depois);
+        }
+
+        [Fact]
         public void Register_RefusesACpfOrEmailAlreadyRegistered_WithTheServersMessagesInUai()
         {
             using var run = LoggedIn();

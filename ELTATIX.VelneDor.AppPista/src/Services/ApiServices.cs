@@ -154,8 +154,19 @@ namespace ELTATIX.VelneDor.AppPista.Services
         {
             HttpClient client = new HttpClient();
 
-            var nascimento = DateTime.ParseExact(registerBindingModel.DataNascimento, "ddMMyyyy",
+            DateTime nascimento;
+
+            try
+            {
+                nascimento = DateTime.ParseExact(registerBindingModel.DataNascimento, "ddMMyyyy",
                                 System.Globalization.CultureInfo.InvariantCulture);
+            }
+            catch (FormatException ex)
+            {
+                await UserDialogs.Instance.AlertAsync(ex.Message ?? "", "Erro!!!");
+
+                return null;
+            }
 
             HttpResponseMessage response = await client.GetAsync($"{App._caminhoAPI}api/administracao/retorna-dados-receita/{registerBindingModel.Cpf}/{nascimento.ToString("yyyy-MM-dd")}");
 
